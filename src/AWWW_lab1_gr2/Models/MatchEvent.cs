@@ -14,6 +14,6 @@ namespace AWWW_lab1_gr2.Models
         /// <summary>
         /// Without null!, this reference may be left empty for events tied to no player.
         /// </summary>
-        public MatchPlayer MatchPlayer { get; set; }
+        public MatchPlayer? MatchPlayer { get; set; }
     }
 }
